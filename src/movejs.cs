@@ -23,8 +23,8 @@ public class movejs : UnityEngine.MonoBehaviour
 
 	public virtual void Start()
 	{
-		clickPos = new UnityEngine.Vector2((float)250, (float)350);
-		offsetPos = new UnityEngine.Vector2((float)0, (float)0);
+		clickPos = new UnityEngine.Vector2(250, 350);
+		offsetPos = new UnityEngine.Vector2(0, 0);
 	}
 
 	public virtual void Update()
@@ -33,7 +33,7 @@ public class movejs : UnityEngine.MonoBehaviour
 			offsetPos = clickPos - mouseXY ();
 		// Rotation is applied every frame, so the last offset keeps spinning the object after
 		// release; dividing by 80 turns a 160-pixel offset into 2 degrees per frame.
-		transform.Rotate (new UnityEngine.Vector3 (-(offsetPos.y / divider), (offsetPos.x / divider), (float) 0), (UnityEngine.Space) (UnityEngine.Space.World));
+		transform.Rotate (new UnityEngine.Vector3 (-(offsetPos.y / divider), (offsetPos.x / divider), 0), UnityEngine.Space.World);
 	}
 
 	public virtual void OnGUI()
