@@ -44,7 +44,7 @@ public class movejs : UnityEngine.MonoBehaviour
 	{
 		// Only the exact text "yes" counts as pressed; "no", null or anything else reads as
 		// released.
-		return (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ss, "yes") ? 1 : (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ss, "no") ? 0 : 0)) != 0;
+		return Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ss, "yes");
 	}
 
 	public virtual void rclick(string s)
