@@ -63,20 +63,18 @@ public class movejs : UnityEngine.MonoBehaviour
 	public virtual float mouseX()
 	{
 		object obj = xx;
-		object obj2 = obj;
 		if (!(obj is string))
-			obj2 = Boo.Lang.Runtime.RuntimeServices.Coerce(obj2, typeof(string));
+			obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(string));
 		// Throws if the coordinate text is not a number or has not been sent yet.
-		return (float)System.Single.Parse((string)obj2);
+		return System.Single.Parse((string)obj);
 	}
 
 	public virtual float mouseY()
 	{
 		object obj = yy;
-		object obj2 = obj;
 		if (!(obj is string))
-			obj2 = Boo.Lang.Runtime.RuntimeServices.Coerce(obj2, typeof(string));
-		return (float)System.Single.Parse((string)obj2);
+			obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(string));
+		return System.Single.Parse((string)obj);
 	}
 
 	public virtual void rx(string s)
